@@ -1,6 +1,5 @@
 #region 命名空间
 using System.Windows.Forms;
-using BaseFormDll;
 using ICCPubForm;
 using pubField;
 #endregion

@@ -6,13 +6,10 @@ using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
 using System.Resources;
 
-using CLLogin.Login;
-using Global.common;
 using CSPublicApp;
 
 using pubField;
 using ICCPubForm;
-using DbMediaPool;
 
 namespace ApplyManage
 {

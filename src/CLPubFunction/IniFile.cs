@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
+using System.Text;
+
+namespace CLPubFunction
+{
+    /// <summary>
+    /// 读取 ini 文件（UTF-8）：[节] 下的 键=值。
+    /// </summary>
+    public class IniFile
+    {
+        private readonly string FileName;
+
+        public IniFile(string fileName)
+        {
+            FileName = fileName;
+        }
+
+        /// <summary>节下的全部键，按文件中的顺序。</summary>
+        public StringCollection ReadSectionList(string section)
+        {
+            StringCollection keys = new StringCollection();
+            foreach (string[] entry in ReadSection(section))
+                keys.Add(entry[0]);
+            return keys;
+        }
+
+        public string ReadValue(string section, string key)
+        {
+            foreach (string[] entry in ReadSection(section))
+                if (entry[0] == key)
+                    return entry[1];
+            return "";
+        }
+
+        private List<string[]> ReadSection(string section)
+        {
+            List<string[]> entries = new List<string[]>();
+            bool inSection = false;
+            foreach (string raw in File.ReadAllLines(FileName, Encoding.UTF8))
+            {
+                string line = raw.Trim();
+                if (line.StartsWith("["))
+                    inSection = line == "[" + section + "]";
+                else if (inSection && line.Contains("=") && !line.StartsWith(";"))
+                {
+                    int split = line.IndexOf('=');
+                    entries.Add(new[] { line.Substring(0, split).Trim(), line.Substring(split + 1).Trim() });
+                }
+            }
+            return entries;
+        }
+    }
+}
