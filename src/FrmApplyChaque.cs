@@ -1,5 +1,6 @@
 #region 命名空间
 using System.Windows.Forms;
+using CLNewStrQuery;
 using ICCPubForm;
 using pubField;
 #endregion
@@ -23,6 +24,14 @@ namespace ApplyManage {
             base.Init();
             // The account list is filled only after base.Init has run.
             cmbDbAcct.FillData();
+        }
+
+        protected override bool CheckData() {
+            DbProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Provice);
+            DbAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            DbCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur);
+            DbAccName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccName);
+            return true;
         }
 
         protected override bool MakePackage() {
