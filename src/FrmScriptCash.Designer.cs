@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Resources;
 
 using CSPublicApp;
+using CLNewStrQuery;
 
 using pubField;
 using ICCPubForm;
@@ -67,6 +68,7 @@ namespace ApplyManage
         public override void Init()
         {
             base.Init();
+            cmbDbAcct.FillData();
             StringCollection SectionList = new StringCollection();
             SectionList = IniFile.ReadSectionList("CurType");
             cmbCurType.Items.Clear();
@@ -113,15 +115,28 @@ namespace ApplyManage
             for (int m = 1; m <= dbgCur.RowCount - 1; m++)
             {
 
-                String Amt = dbgCur.Rows[m].Cells[1].Value.ToString();
+                String Amt = dbgCur.Rows[m - 1].Cells[1].Value.ToString();
                 if (Amt == "")
                 {
 
                     Amt = "0";
                 }
                
-                OperXmlObj.insertXmlNode(FTTNodeList[Convert.ToInt32(FaceList[FaceList.Count -m])], Amt,
+                OperXmlObj.insertXmlNode(CSPubFuntionObj.UnPackDict(FTTNodeList[Convert.ToInt32(FaceList[FaceList.Count -m])], 1), Amt,
                   OperClass.InsertModeType.Append);
+            }
+            return true;
+        }
+        protected override bool CheckData()
+        {
+            DbProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Provice);
+            DbAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            DbCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur);
+            DbAccName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccName);
+            if (!CompareCash())
+            {
+                MessageBox.Show("钞票张数与提现金额不符，请重新输入。", "提现", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
             return true;
         }
@@ -143,6 +158,16 @@ namespace ApplyManage
                 this.FTTNodeList.Add(FTTNode[Index]);
 
             }
+            for (int i = 0; i <= TmpValueList.Count - 1; i++)
+            {
+                for (int Index = 0; Index <= FTTNodeList.Count - 1; Index++)
+                {
+                    if (CSPubFuntionObj.UnPackDict(FTTNodeList[Index], 0) == TmpValueList[i])
+                    {
+                        FaceList.Add(Index.ToString());
+                    }
+                }
+            }
         }
         private void SetGridForm(string CurType)
         {
@@ -154,8 +179,8 @@ namespace ApplyManage
 
                 dbgCur.Rows.Add();
 
-                dbgCur.Rows[0].Cells[TmpValueList.Count - j + 1].Value = IniFile.ReadValue(CurType, TmpValueList[j - 1]);
-                dbgCur.Rows[1].Cells[TmpValueList.Count - j + 1].Value = "";
+                dbgCur.Rows[TmpValueList.Count - j].Cells[0].Value = IniFile.ReadValue(CurType, TmpValueList[j - 1]);
+                dbgCur.Rows[TmpValueList.Count - j].Cells[1].Value = "";
 
             }
 
@@ -201,17 +226,18 @@ namespace ApplyManage
         /// <summary>
         /// 判断提现金额与输入的金额张数是否相符
         /// </summary>
-        private void CompareCash()
+        private bool CompareCash()
         {
             int iCount;
-            int iSumCash = 0;
+            int iSumCash = 0;   //分
             int iSheetNum;
             string csTotalAmt = txtAmt.Value.ToString();
-            for (iCount = 0; iCount <= dbgCur.RowCount - 1; iCount++)
+            for (iCount = 0; iCount <= dbgCur.RowCount - 2; iCount++)
             {
-                iSheetNum = Convert.ToInt32(dbgCur.Rows[iCount].Cells[1].Value);
-                iSumCash += Convert.ToInt32(FTTAmtList[Convert.ToInt32(FaceList[FaceList.Count - iCount])]) * iSheetNum;
+                int.TryParse(Convert.ToString(dbgCur.Rows[iCount].Cells[1].Value), out iSheetNum);
+                iSumCash += Convert.ToInt32(CSPubFuntionObj.UnPackDict(FTTAmtList[Convert.ToInt32(FaceList[FaceList.Count - 1 - iCount])], 1)) * iSheetNum;
             }
+            return iSumCash == Convert.ToDecimal(csTotalAmt) * 100;
         }
         
         /// <summary>

@@ -51,5 +51,25 @@ namespace ApplyManage.Tests
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
+    
+        /// <summary>Runs the action, closing each message box it shows; returns how many it showed.</summary>
+        public static int ClosingMessageBoxes(Action action)
+        {
+            int shown = 0;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+                    {
+                        shown++;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
     }
 }

@@ -37,7 +37,6 @@ namespace ICCPubForm
         /// <summary>窗体载入时的初始化。</summary>
         public virtual void Init()
         {
-            lblReply.Text = "";
         }
 
         /// <summary>提交前检查输入，返回 false 时不提交。</summary>
@@ -62,6 +61,7 @@ namespace ICCPubForm
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
+            lblReply.Text = "";
             if (CheckData() && MakePackage())
                 lblReply.Text = SendPackage(OperXmlObj.ToString());
         }
