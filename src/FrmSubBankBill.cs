@@ -442,7 +442,6 @@ namespace ApplyManage
             // 
             this.txtCrAcctNo.Border.Class = "TextBoxBorder";
             this.txtCrAcctNo.Location = new System.Drawing.Point(114, 2);
-            this.txtCrAcctNo.MaxLength = 8;
             this.txtCrAcctNo.Name = "txtCrAcctNo";
             this.txtCrAcctNo.Size = new System.Drawing.Size(343, 21);
             this.txtCrAcctNo.TabIndex = 37;

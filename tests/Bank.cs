@@ -52,24 +52,39 @@ namespace ApplyManage.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
     
-        /// <summary>Runs the action, closing each message box it shows; returns how many it showed.</summary>
-        public static int ClosingMessageBoxes(Action action)
+        /// <summary>Types the text into the box, a character message a key.</summary>
+        public static void Type(Control box, string text)
         {
-            int shown = 0;
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char key in text)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+        }
+
+        /// <summary>Runs the action, handing each form it opens meanwhile to the answer; returns how many it answered.</summary>
+        public static int Answering(Action action, Func<Form, bool> answer)
+        {
+            int answered = 0;
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
-                    {
-                        shown++;
-                        box.Close();
-                    }
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                        if (form.Visible && answer(form))
+                            answered++;
                 };
                 timer.Start();
                 action();
             }
-            return shown;
+            return answered;
+        }
+
+        /// <summary>Closes a message box.</summary>
+        public static bool CloseMessageBox(Form form)
+        {
+            if (!form.GetType().Name.Contains("MessageBox"))
+                return false;
+            form.Close();
+            return true;
         }
     }
 }
