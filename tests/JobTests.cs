@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
@@ -7,6 +9,7 @@ using FundSettle;
 using ICCPubForm;
 using DevComponents.DotNetBar.Controls;
 using PubControl;
+using pubField;
 using Xunit;
 
 namespace ApplyManage.Tests
@@ -18,6 +21,7 @@ namespace ApplyManage.Tests
         {
             int sent = Bank.Packages.Length;
             FrmApplyChaque form = Bank.OpenFromMenu<FrmApplyChaque>("支票申领");
+            Assert.Equal(3, form.cmbDbAcct.Items.Count);
             form.cmbDbAcct.SelectedIndex = 1;
             ComboBox voucherType = Bank.Field<UCcombox>(form, "cmbVoucherType").Controls.OfType<ComboBox>().Single();
             voucherType.SelectedIndex = voucherType.FindStringExact("转账支票");
@@ -32,6 +36,24 @@ namespace ApplyManage.Tests
             form.Close();
         }
     
+        [Fact]
+        public void SubmitTellsTheUserWhenTheBankCannotBeReached()
+        {
+            FrmApplyChaque form = Bank.OpenFromMenu<FrmApplyChaque>("支票申领");
+            string msgIni = pubDataPath.DataPath + "Msg.ini", saved = File.ReadAllText(msgIni);
+            try
+            {
+                File.WriteAllText(msgIni, Regex.Replace(saved, @"Port=\d+", "Port=1"));
+                form.btnSubmit.PerformClick();
+            }
+            finally
+            {
+                File.WriteAllText(msgIni, saved);
+            }
+            Assert.StartsWith("提交失败：", form.lblReply.Text);
+            form.Close();
+        }
+
         [Fact]
         public void CashWithdrawalSendsEachNoteCount()
         {
