@@ -6,15 +6,15 @@ using System.Text;
 namespace CLPubFunction
 {
     /// <summary>
-    /// 读取 ini 文件（UTF-8）：[节] 下的 键=值。
+    /// 读取 ini 文件（UTF-8）：[节] 下的 键=值。文件在创建时读入一次。
     /// </summary>
     public class IniFile
     {
-        private readonly string FileName;
+        private readonly string[] Lines;
 
         public IniFile(string fileName)
         {
-            FileName = fileName;
+            Lines = File.ReadAllLines(fileName, Encoding.UTF8);
         }
 
         /// <summary>节下的全部键，按文件中的顺序。</summary>
@@ -38,7 +38,7 @@ namespace CLPubFunction
         {
             List<string[]> entries = new List<string[]>();
             bool inSection = false;
-            foreach (string raw in File.ReadAllLines(FileName, Encoding.UTF8))
+            foreach (string raw in Lines)
             {
                 string line = raw.Trim();
                 if (line.StartsWith("["))
