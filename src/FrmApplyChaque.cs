@@ -51,6 +51,7 @@ namespace ApplyManage {
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, cmbVoucherType.GetDictKey(), OperClass.InsertModeType.Insert_LastChild);
             // The quantity is sent exactly as typed; nothing here parses or range-checks it.
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERNUM, txtNum.Text, OperClass.InsertModeType.Insert_LastChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtPostScript.Text, OperClass.InsertModeType.Insert_LastChild);
             return true;
         }
         #endregion

@@ -148,9 +148,14 @@ namespace ApplyManage
             if (OtherFlag == "0")                                          //0表示跨行
             {
                 // Payee text is split on '-' as province-account-currency, e.g. "11-6222001-01"
-                // gives CrProv "11", CrAccNo "6222001", CrCur "01". Input with fewer than two
-                // dashes makes strList[1] or strList[2] throw IndexOutOfRangeException.
+                // gives CrProv "11", CrAccNo "6222001", CrCur "01". Input that does not split into
+                // three parts is refused with a warning.
                 string[] strList = txtCrAcctNo.Text.Split('-');           //收款方账号
+                if (strList.Length != 3)
+                {
+                    MessageBox.Show("收款方账号请写作 省份-账号-币种。", "转账", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
                 CrProv = strList[0];
                 CrAccNo = strList[1];
                 CrCur = strList[2];

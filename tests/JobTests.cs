@@ -26,11 +26,13 @@ namespace ApplyManage.Tests
             ComboBox voucherType = Bank.Field<UCcombox>(form, "cmbVoucherType").Controls.OfType<ComboBox>().Single();
             voucherType.SelectedIndex = voucherType.FindStringExact("转账支票");
             Bank.Field<TextBoxX>(form, "txtNum").Text = "5";
+            Bank.Field<TextBoxX>(form, "txtPostScript").Text = "Q1 stock";
             form.btnSubmit.PerformClick();
 
             Assert.Equal("<Package><TransCode>CFRT20</TransCode><DbProv>11</DbProv><DbAccNo>0200001002</DbAccNo>"
                 + "<DbCur>01</DbCur><DbAccName>示例贸易有限公司</DbAccName><BookingDate></BookingDate><BookingTime></BookingTime>"
-                + "<BookingFlag>0</BookingFlag><VoucherType>02</VoucherType><VoucherNum>5</VoucherNum></Package>",
+                + "<BookingFlag>0</BookingFlag><VoucherType>02</VoucherType><VoucherNum>5</VoucherNum>"
+                + "<PostScript>Q1 stock</PostScript></Package>",
                 Bank.Packages.Skip(sent).Single());
             Assert.StartsWith("银行应答：0000 交易成功  流水号：", form.lblReply.Text);
             form.Close();
@@ -107,6 +109,18 @@ namespace ApplyManage.Tests
             Assert.Equal(new[] { "44", "6222999", "14", "0", "3" },
                 new[] { "CrProv", "CrAccNo", "CrCur", "OthBankFlag", "BillType" }.Select(n => package[n].InnerText));
             Assert.StartsWith("银行应答：0000", form.lblReply.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void CrossBankPayeeWithoutProvinceAndCurrencySendsNothing()
+        {
+            int sent = Bank.Packages.Length;
+            FrmSubBankBill form = OpenBill("chkDraft", "chkOtherBank");
+            Bank.Type(Bank.Field<TextBoxX>(form, "txtCrAcctNo"), "6222777");
+            Bank.Field<UCmoney>(form, "txtAmt").Text = "300";
+            Assert.Equal(1, Bank.Answering(form.btnSubmit.PerformClick, Bank.CloseMessageBox));
+            Assert.Equal(sent, Bank.Packages.Length);
             form.Close();
         }
 

@@ -1,8 +1,9 @@
 // Stand-in for the bank's server, which can't be had here. It listens at the address and port of
 // Data/Msg.ini [Server], reads one package a connection, accepts it when the transaction code is
-// one of CFRT17-CFRT20, the payer account is given and the amount, if any, is above zero, and
-// answers a small XML reply: a return code, a message and, when accepted, a serial number that it
-// counts up. It prints each package and reply.
+// one of CFRT17-CFRT20, the payer account is given, the amount, if any, is above zero and the
+// cheque quantity (VoucherNum), if any, is a whole number above zero, and answers a small XML
+// reply: a return code, a message and, when accepted, a serial number that it counts up. It prints
+// each package and reply.
 using System;
 using System.IO;
 using System.Net;
@@ -48,6 +49,7 @@ namespace BankServer
                 doc.LoadXml(package);
                 XmlElement root = doc.DocumentElement;
                 decimal amount;
+                int quantity;
                 if (Array.IndexOf(TransCodes, root[pubGlobDef._CCTRANSCODE]?.InnerText) < 0)
                 {
                     code = "1001";
@@ -63,6 +65,12 @@ namespace BankServer
                 {
                     code = "1003";
                     message = "金额须大于零";
+                }
+                else if (root[pubGlobDef._CORP_VOUCHERNUM] != null
+                    && !(int.TryParse(root[pubGlobDef._CORP_VOUCHERNUM].InnerText, out quantity) && quantity > 0))
+                {
+                    code = "1004";
+                    message = "申购数量须大于零";
                 }
             }
             catch (XmlException)
