@@ -18,6 +18,9 @@ namespace PubControl
             public override string ToString() { return Text; }
         }
 
+        //Data/Dict.ini 读入一次，各下拉框共用
+        private static readonly IniFile Dict = new IniFile(pubDataPath.DataPath + "Dict.ini");
+
         private readonly ComboBox cmbDict = new ComboBox();
         private int dictIndex;
         private EuDispMode dispMode;
@@ -77,12 +80,11 @@ namespace PubControl
 
         private void LoadDict()
         {
-            IniFile dict = new IniFile(pubDataPath.DataPath + "Dict.ini");
             string section = dictIndex.ToString();
             cmbDict.Items.Clear();
-            foreach (string key in dict.ReadSectionList(section))
+            foreach (string key in Dict.ReadSectionList(section))
             {
-                string value = dict.ReadValue(section, key);
+                string value = Dict.ReadValue(section, key);
                 DictItem item = new DictItem { Key = key, Text = dispMode == EuDispMode.eValue ? value : key + "-" + value };
                 cmbDict.Items.Add(item);
                 if (key == initValue)
