@@ -204,7 +204,7 @@ namespace ApplyManage
                     string strCashBoxNo = CSPubFuntionObj.UnPackDict(this.CurValueList[j], 0);
                     if (strCashBoxNo == this.TmpValueList[i])
                     {
-                        amt = dbgCur.Rows[1].Cells[cashbox - i-1].Value.ToString();
+                        amt = dbgCur.Rows[cashbox - i - 2].Cells[1].Value.ToString();
                         if (amt == "")
                         {
                             amt = "0";
