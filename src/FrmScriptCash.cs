@@ -69,8 +69,7 @@ namespace ApplyManage
         {
             base.Init();
             cmbDbAcct.FillData();
-            StringCollection SectionList = new StringCollection();
-            SectionList = IniFile.ReadSectionList("CurType");
+            StringCollection SectionList = IniFile.ReadSectionList("CurType");
             cmbCurType.Items.Clear();
             for (int iCount = 0; iCount <= SectionList.Count - 1; iCount++)
             {
@@ -96,7 +95,7 @@ namespace ApplyManage
                 OperClass.InsertModeType.Append);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, DbAccName,
                 OperClass.InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, System.Convert.ToDateTime(dtpDate.Text).ToString("yyyMMdd"),
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, System.Convert.ToDateTime(dtpDate.Text).ToString("yyyyMMdd"),
                 OperClass.InsertModeType.Append);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGTIME, txtTime.Text,
                 OperClass.InsertModeType.Append);
@@ -231,21 +230,17 @@ namespace ApplyManage
             int iCount;
             int iSumCash = 0;   //分
             int iSheetNum;
-            string csTotalAmt = txtAmt.Value.ToString();
             for (iCount = 0; iCount <= dbgCur.RowCount - 2; iCount++)
             {
                 int.TryParse(Convert.ToString(dbgCur.Rows[iCount].Cells[1].Value), out iSheetNum);
                 iSumCash += Convert.ToInt32(CSPubFuntionObj.UnPackDict(FTTAmtList[Convert.ToInt32(FaceList[FaceList.Count - 1 - iCount])], 1)) * iSheetNum;
             }
-            return iSumCash == Convert.ToDecimal(csTotalAmt) * 100;
+            return iSumCash == txtAmt.Value * 100;
         }
         
         /// <summary>
-
         /// 清除所有资源
-        
         /// </summary>
-        
         /// <param name="disposing">如果应释放托管资源，为true；否则为false</param>
         protected override void Dispose(bool disposing)
         {

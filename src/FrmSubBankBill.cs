@@ -51,7 +51,7 @@ namespace ApplyManage
         private DevComponents.DotNetBar.LabelX labelX4;
         private DevComponents.DotNetBar.LabelX labelX1;
         public DevComponents.DotNetBar.LabelX labelAmt;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtPostScrip;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtPostScript;
         private DevComponents.DotNetBar.Controls.TextBoxX txtUse;
         private DevComponents.DotNetBar.LabelX labelX13;
         private DevComponents.DotNetBar.LabelX labelX11;
@@ -130,7 +130,7 @@ namespace ApplyManage
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_CASHFLAG, cmbCashFlag.GetDictKey(), InsertModeType.Update);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_DRAFTFLAG, cmbDraftFlag.GetDictKey(), InsertModeType.Update);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_WHYUSE, txtUse.Text, InsertModeType.Update);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtPostScrip.Text, InsertModeType.Update);            
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtPostScript.Text, InsertModeType.Update);            
             return true;
         }
         protected override bool CheckData()
@@ -246,7 +246,7 @@ namespace ApplyManage
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.labelAmt = new DevComponents.DotNetBar.LabelX();
-            this.txtPostScrip = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtPostScript = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtUse = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX13 = new DevComponents.DotNetBar.LabelX();
             this.labelX11 = new DevComponents.DotNetBar.LabelX();
@@ -522,7 +522,7 @@ namespace ApplyManage
             this.groupPanel3.Controls.Add(this.labelX4);
             this.groupPanel3.Controls.Add(this.labelX1);
             this.groupPanel3.Controls.Add(this.labelAmt);
-            this.groupPanel3.Controls.Add(this.txtPostScrip);
+            this.groupPanel3.Controls.Add(this.txtPostScript);
             this.groupPanel3.Controls.Add(this.txtUse);
             this.groupPanel3.Controls.Add(this.labelX13);
             this.groupPanel3.Controls.Add(this.labelX11);
@@ -624,14 +624,14 @@ namespace ApplyManage
             this.labelAmt.TabIndex = 64;
             this.labelAmt.Text = "支付金额";
             // 
-            // txtPostScrip
+            // txtPostScript
             // 
-            this.txtPostScrip.Border.Class = "TextBoxBorder";
-            this.txtPostScrip.Location = new System.Drawing.Point(113, 153);
-            this.txtPostScrip.MaxLength = 8;
-            this.txtPostScrip.Name = "txtPostScrip";
-            this.txtPostScrip.Size = new System.Drawing.Size(343, 21);
-            this.txtPostScrip.TabIndex = 59;
+            this.txtPostScript.Border.Class = "TextBoxBorder";
+            this.txtPostScript.Location = new System.Drawing.Point(113, 153);
+            this.txtPostScript.MaxLength = 8;
+            this.txtPostScript.Name = "txtPostScript";
+            this.txtPostScript.Size = new System.Drawing.Size(343, 21);
+            this.txtPostScript.TabIndex = 59;
             // 
             // txtUse
             // 
